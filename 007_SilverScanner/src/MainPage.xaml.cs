@@ -16,6 +16,7 @@ namespace SilverScanner
         public MainPage()
         {
             InitializeComponent();
+            monster.Content = new AudioSink.MonsterControl();
         }
 
         protected void activateCamera()

@@ -20,7 +20,7 @@ namespace AudioSink
 
         private void Application_Startup(object sender, StartupEventArgs e)
         {
-            this.RootVisual = new MainPage();
+            this.RootVisual = new SilverScanner.MainPage();
         }
 
         private void Application_Exit(object sender, EventArgs e)
