@@ -632,7 +632,8 @@ namespace PollingDuplex.MyDuplexServiceReference {
         }
         
         protected override IMyDuplexService CreateChannel() {
-            return new MyDuplexServiceClientChannel(this);
+            // Under Mono a MyDuplexServiceClientChannel has no callback dispatcher, so pushes were read as replies.
+            return base.CreateChannel();
         }
 
         private class MyDuplexServiceClientCallback : IMyDuplexServiceCallback {

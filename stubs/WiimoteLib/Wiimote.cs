@@ -44,7 +44,7 @@ namespace WiimoteLib
     {
         public event EventHandler<WiimoteChangedEventArgs> WiimoteChanged;
 
-        public Wiimote() { WiimoteState = new WiimoteState(); }
+        public Wiimote() { WiimoteState = new WiimoteState { ReportType = InputReport.Buttons }; }
 
         public WiimoteState WiimoteState { get; private set; }
 
