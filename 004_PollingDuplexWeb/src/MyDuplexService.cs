@@ -17,8 +17,8 @@ namespace PollingDuplex.Web
 
 
     /// <summary>
-    /// One instance serves every client and calls may run in parallel, so the client map is guarded
-    /// by syncRoot while the Wiimote field is not.
+    /// One instance serves every client and calls may run in parallel, so the client map and the
+    /// opening of the Wiimote are guarded by syncRoot.
     /// </summary>
     [AspNetCompatibilityRequirements(RequirementsMode = AspNetCompatibilityRequirementsMode.Allowed), ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
     public class MyDuplexService : PollingDuplex.Web.IMyDuplexService
@@ -61,34 +61,38 @@ namespace PollingDuplex.Web
 
         protected bool initializeWiimote()
         {
-            // After a failed attempt wm may still be null, so the next Connect tries again.
-            if (wm == null)
+            lock (syncRoot)
             {
-                WiimoteCollection wmc = new WiimoteCollection();
-                try
+                // A failed attempt leaves wm null, so the next Connect tries again.
+                if (wm == null)
                 {
-                    wmc.FindAllWiimotes();
-                    // Only the first Wiimote found is used.
-                    wm = wmc[0];
+                    WiimoteCollection wmc = new WiimoteCollection();
+                    try
+                    {
+                        wmc.FindAllWiimotes();
+                        // Only the first Wiimote found is used.
+                        wm = wmc[0];
 
-                    wm.Connect();
-                    // The handler is attached after Connect, so no state changes are relayed
-                    // before the device is open.
-                    wm.WiimoteChanged
-                    +=
-                    wm_WiimoteChanged;
+                        wm.Connect();
+                        // The handler is attached after Connect, so no state changes are relayed
+                        // before the device is open.
+                        wm.WiimoteChanged
+                        +=
+                        wm_WiimoteChanged;
 
+                    }
+                    catch (Exception e)
+                    {
+                        wm = null;
+                        Debug.WriteLine(e.Message);
+                        // The error text goes to every subscriber, including the caller just added.
+                        Send(e.Message);
+                    }
                 }
-                catch (Exception e)
-                {
-                    Debug.WriteLine(e.Message);
-                    // The error text goes to every subscriber, including the caller just added.
-                    Send(e.Message);
-                }
+
+                // True only when a Wiimote was opened.
+                return this.wm != null;
             }
-
-            // True only when a Wiimote was assigned, even if a later step threw.
-            return this.wm != null;
         }
 
         private void wm_WiimoteChanged(object sender, WiimoteChangedEventArgs e)
@@ -155,7 +159,15 @@ namespace PollingDuplex.Web
                     IMyDuplexClient client = clients[item];
 
                     // Here we call the Receive method on each callback
-                    client.Receive(message);
+                    try
+                    {
+                        client.Receive(message);
+                    }
+                    catch (Exception e)
+                    {
+                        // A client whose channel has gone is skipped, so the others still get it.
+                        Debug.WriteLine(e.Message);
+                    }
                 }
             }
         }
@@ -169,7 +181,15 @@ namespace PollingDuplex.Web
                     IMyDuplexClient client = clients[item];
 
                     // Here we call the SetWiimoteState method on each callback
-                    client.SetWiimoteState(state);
+                    try
+                    {
+                        client.SetWiimoteState(state);
+                    }
+                    catch (Exception e)
+                    {
+                        // A client whose channel has gone is skipped, so the others still get it.
+                        Debug.WriteLine(e.Message);
+                    }
                 }
             }
         }
@@ -177,16 +197,19 @@ namespace PollingDuplex.Web
 
         public void SetLEDs(int i)
         {
+            if (wm == null) throw new FaultException("No Wiimote is connected.");
             wm.SetLEDs(i);
         }
 
         public void SetLEDsExt(bool a, bool b, bool c, bool d)
         {
+            if (wm == null) throw new FaultException("No Wiimote is connected.");
             wm.SetLEDs(a, b, c, d);
         }
 
         public void SetRumble(bool b)
         {
+            if (wm == null) throw new FaultException("No Wiimote is connected.");
             wm.SetRumble(b);
             Debug.WriteLine("[Server] Rumble: " + this.wm.WiimoteState.Rumble);
             // Rumble never comes back as a state change, so it is pushed by hand to keep clients
@@ -196,16 +219,19 @@ namespace PollingDuplex.Web
 
         public void SetReportTypeExt(InputReport inputReport, IRSensitivity irSensitivity, bool continuous)
         {
+            if (wm == null) throw new FaultException("No Wiimote is connected.");
             wm.SetReportType(inputReport, irSensitivity, continuous);
         }
 
         public void SetReportType(InputReport inputReport, bool continuous)
         {
+            if (wm == null) throw new FaultException("No Wiimote is connected.");
             wm.SetReportType(inputReport, continuous);
         }
 
         public void InitializeMotionPlus()
         {
+            if (wm == null) throw new FaultException("No Wiimote is connected.");
             wm.InitializeMotionPlus();
         }
     }

@@ -2,7 +2,8 @@
 // device: each Wiimote keeps its state in memory and raises WiimoteChanged whenever a call
 // changes that state, as the device does when it reports back. The setting WIIMOTE_COUNT (an
 // environment variable, 1 when unset) tells how many Wiimotes are attached; with 0,
-// FindAllWiimotes fails as the library does when it finds none.
+// FindAllWiimotes fails as the library does when it finds none. With WIIMOTE_CONNECT=fail a
+// Wiimote is found but Connect fails, as when the device cannot be opened.
 using System;
 using System.Collections.ObjectModel;
 using System.Runtime.Serialization;
@@ -48,7 +49,10 @@ namespace WiimoteLib
 
         public WiimoteState WiimoteState { get; private set; }
 
-        public void Connect() { }
+        public void Connect()
+        {
+            if (Environment.GetEnvironmentVariable("WIIMOTE_CONNECT") == "fail") throw new InvalidOperationException("The Wiimote could not be opened.");
+        }
 
         public void SetLEDs(int leds)
         {

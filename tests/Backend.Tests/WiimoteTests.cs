@@ -85,6 +85,21 @@ public class WiimoteTests : IDisposable
     }
 
     [Fact]
+    public void BroadcastsStillReachTheOthersWhenAClientHasGone()
+    {
+        var gone = Client();
+        var staying = Client();
+        Assert.True(Connect(gone));
+        gone.Abort();
+        Assert.True(Connect(staying));
+        staying.SendAsync("hello");
+        Assert.Null(Next(completed).Error);
+        Assert.Equal("hello", Next(received));
+        Assert.True(PushedAfter(() => staying.SetLEDsAsync(1)).LEDState.LED1);
+        staying.Abort();
+    }
+
+    [Fact]
     public void DeviceCallsPushTheStateTheyChanged()
     {
         var client = Client();
@@ -135,5 +150,23 @@ public class WiimoteTests : IDisposable
         {
             Environment.SetEnvironmentVariable("WIIMOTE_COUNT", count);
         }
+    }
+
+    [Fact]
+    public void AWiimoteThatFailedToOpenIsTriedAgainOnTheNextConnect()
+    {
+        var client = Client();
+        Environment.SetEnvironmentVariable("WIIMOTE_CONNECT", "fail");
+        try
+        {
+            Assert.False(Connect(client));
+            Assert.Equal("The Wiimote could not be opened.", Next(received));
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("WIIMOTE_CONNECT", null);
+        }
+        Assert.True(Connect(client));
+        client.Abort();
     }
 }
