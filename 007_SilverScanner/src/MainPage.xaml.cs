@@ -35,13 +35,13 @@ namespace SilverScanner
                 // opens in this format.
                 VideoFormat vf = new VideoFormat((PixelFormatType)8, 640, 480, 12);
                 captureSource.VideoCaptureDevice.DesiredFormat = vf;
-                // Silverlight grants RequestDeviceAccess only from a user-initiated event, so this
-                // must stay reachable from the button click. If access is refused, the source is
-                // built but never started.
-                if (CaptureDeviceConfiguration.AllowedDeviceAccess || CaptureDeviceConfiguration.RequestDeviceAccess())
-                {
-                    captureSource.Start();
-                }
+            }
+            // Silverlight grants RequestDeviceAccess only from a user-initiated event, so this
+            // must stay reachable from the button click. If access is refused, the source is
+            // built but not started, and the next click asks again.
+            if (captureSource.State != CaptureState.Started && (CaptureDeviceConfiguration.AllowedDeviceAccess || CaptureDeviceConfiguration.RequestDeviceAccess()))
+            {
+                captureSource.Start();
             }
         }
 

@@ -1,6 +1,7 @@
 // Stand-in for Silverlight's brushes and its webcam capture. The camera is an image file: the
 // setting SILVERLIGHT_CAMERA_IMAGE (an environment variable) names it, and a started source reads
-// it at the format's frame rate and hands each frame, 32 bits a pixel, to its video sinks.
+// it at the format's frame rate and hands each frame, 32 bits a pixel, to its video sinks. The user
+// agrees to camera access unless the setting SILVERLIGHT_DEVICE_ACCESS is "deny".
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -86,17 +87,21 @@ namespace System.Windows.Media
 
     public static class CaptureDeviceConfiguration
     {
-        public static bool AllowedDeviceAccess { get; private set; }
+        static bool granted;
+
+        /// <summary>Granted by an earlier request, unless the user now refuses.</summary>
+        public static bool AllowedDeviceAccess { get { return granted && UserAgrees; } }
+
+        static bool UserAgrees { get { return Environment.GetEnvironmentVariable("SILVERLIGHT_DEVICE_ACCESS") != "deny"; } }
 
         public static VideoCaptureDevice GetDefaultVideoCaptureDevice() { return new VideoCaptureDevice(); }
 
         public static AudioCaptureDevice GetDefaultAudioCaptureDevice() { return new AudioCaptureDevice(); }
 
-        /// <summary>The user is taken to agree.</summary>
+        /// <summary>Asks the user, whose answer is the setting.</summary>
         public static bool RequestDeviceAccess()
         {
-            AllowedDeviceAccess = true;
-            return true;
+            return granted = UserAgrees;
         }
     }
 

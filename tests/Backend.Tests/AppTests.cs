@@ -62,6 +62,25 @@ public class AppTests
     }
 
     [Fact]
+    public void ScanAsksForTheCameraAgainAfterTheUserRefused()
+    {
+        var path = Path.Combine(Path.GetTempPath(), "camera-" + Guid.NewGuid() + ".png");
+        Environment.SetEnvironmentVariable("SILVERLIGHT_CAMERA_IMAGE", path);
+        var app = new AudioSink.App();
+        app.Run();
+        var page = (MainPage)app.RootVisual;
+        ShowCamera(path, "green");
+        Environment.SetEnvironmentVariable("SILVERLIGHT_DEVICE_ACCESS", "deny");
+        page.scanCapturingBtn.Press();
+        var pressed = new ManualResetEvent(false);
+        page.Dispatcher.BeginInvoke(() => pressed.Set());
+        Assert.True(pressed.WaitOne(10000));
+        Environment.SetEnvironmentVariable("SILVERLIGHT_DEVICE_ACCESS", null);
+        page.scanCapturingBtn.Press();
+        WaitFor(() => page.outputTextBox.Text == "green");
+    }
+
+    [Fact]
     public void UnhandledExceptionIsReportedToThePageEscaped()
     {
         var app = new AudioSink.App();
