@@ -7,13 +7,13 @@ namespace SilverScanner
     /// </summary>
     public class BarcodeEventArgs : EventArgs
     {
-        private String m;
+        private String barcode;
 
         public String Barcode
         {
-            get { return m; }
+            get { return barcode; }
             // The private setter keeps the value fixed after construction.
-            private set { m = value; }
+            private set { barcode = value; }
         }
 
         public BarcodeEventArgs(string barcode)

@@ -27,14 +27,13 @@ namespace SilverScanner
                 captureSource = new CaptureSource();
                 captureSource.VideoCaptureDevice = CaptureDeviceConfiguration.GetDefaultVideoCaptureDevice();
                 captureSource.AudioCaptureDevice = CaptureDeviceConfiguration.GetDefaultAudioCaptureDevice();
-                VideoBrush vsc = new VideoBrush();
-                vsc.Stretch = Stretch.Uniform;
-                vsc.SetSource(captureSource);
-                preview.Fill = vsc;
+                VideoBrush videoBrush = new VideoBrush();
+                videoBrush.Stretch = Stretch.Uniform;
+                videoBrush.SetSource(captureSource);
+                preview.Fill = videoBrush;
                 // Asks for 640x480 at 12 frames per second. It is set before Start so the device
                 // opens in this format.
-                VideoFormat vf = new VideoFormat((PixelFormatType)8, 640, 480, 12);
-                captureSource.VideoCaptureDevice.DesiredFormat = vf;
+                captureSource.VideoCaptureDevice.DesiredFormat = new VideoFormat(PixelFormatType.Format32bppArgb, 640, 480, 12);
             }
             // Silverlight grants RequestDeviceAccess only from a user-initiated event, so this
             // must stay reachable from the button click. If access is refused, the source is
