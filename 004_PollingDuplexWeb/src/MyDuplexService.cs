@@ -6,22 +6,14 @@ namespace PollingDuplex.Web
     using System.Collections.Generic;
     using System.Web;
     using System.Diagnostics;
-
-
-
-
     using WiimoteLib;
-
-    
-
-
 
     /// <summary>
     /// One instance serves every client and calls may run in parallel, so the client map and the
     /// opening of the Wiimote are guarded by syncRoot.
     /// </summary>
     [AspNetCompatibilityRequirements(RequirementsMode = AspNetCompatibilityRequirementsMode.Allowed), ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-    public class MyDuplexService : PollingDuplex.Web.IMyDuplexService
+    public class MyDuplexService : IMyDuplexService
     {
         private Wiimote wm;
 
@@ -76,10 +68,7 @@ namespace PollingDuplex.Web
                         wm.Connect();
                         // The handler is attached after Connect, so no state changes are relayed
                         // before the device is open.
-                        wm.WiimoteChanged
-                        +=
-                        wm_WiimoteChanged;
-
+                        wm.WiimoteChanged += wm_WiimoteChanged;
                     }
                     catch (Exception e)
                     {
