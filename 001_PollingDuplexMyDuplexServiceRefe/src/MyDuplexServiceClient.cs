@@ -644,21 +644,11 @@ namespace PollingDuplex.MyDuplexServiceReference {
             }
             
             public void Receive(string message) {
-                object[] resultsArray;
-                resultsArray = new object[1];
-
-                resultsArray[0] = message;
-
-                proxy.OnReceiveReceived(resultsArray);
+                proxy.OnReceiveReceived(new object[] { message });
             }
             
             public void SetWiimoteState(WiimoteState state) {
-                object[] resultsArray;
-                resultsArray = new object[1];
-
-                resultsArray[0] = state;
-
-                proxy.OnSetWiimoteStateReceived(resultsArray);
+                proxy.OnSetWiimoteStateReceived(new object[] { state });
             }
         }
 
