@@ -1,4 +1,4 @@
-extern alias Copy005;
+extern alias Copy;
 using System;
 using System.ComponentModel;
 using System.Net;
@@ -89,7 +89,7 @@ public class MindstormsTests : IDisposable
         Assert.Equal(0, Motor(NxtMotorPort.PortB).Power);
         Assert.Equal(0, Motor(NxtMotorPort.PortC).Power);
 
-        var copy = new Copy005::SilverNXT.MindstormsServiceReference.MindstormsServiceClient(new BasicHttpBinding(), address);
+        var copy = new Copy::SilverNXT.MindstormsServiceReference.MindstormsServiceClient(new BasicHttpBinding(), address);
         Call(h => copy.MoveForwardCompleted += h, () => copy.MoveForwardAsync(40, 10));
         Assert.Equal(40, Motor(NxtMotorPort.PortC).Power);
         Call(h => copy.CoastCompleted += h, () => copy.CoastAsync());

@@ -1,5 +1,6 @@
 // The client side of the Mindstorms service contract, used by MindstormsServiceClient in both this
-// folder and 005. Each operation is a Begin/End pair whose actions match the service's.
+// folder and SilverNXT.MindstormsServiceReference.Copy. Each operation is a Begin/End pair whose
+// actions match the service's.
 namespace SilverNXT.MindstormsServiceReference {
     
     
